@@ -12,9 +12,6 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         /// reloads whatever path its label holds at that moment. Changing the path label alone is
         /// enough to retarget the pad.
         /// </summary>
-        private SoundPlayer ikayaso;
-        private SoundPlayer las;
-
         #region Effects
         private void checkBox174_CheckedChanged(object sender, EventArgs e)
         {
