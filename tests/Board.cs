@@ -32,17 +32,37 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             return (T)Form.Controls.Find(name, true)[0];
         }
 
+        public void Toggle(string name)
+        {
+            var box = Get<CheckBox>(name);
+            box.Checked = !box.Checked;
+        }
+
+        /// <summary>
+        /// A key pressed on the form: KeyDown is raised as the form raises it.
+        /// </summary>
+        public void Press(Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Form, new object[] { new KeyEventArgs(key) });
+        }
+
+        public T Field<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
         public string Text(string name)
         {
             return Get<Control>(name).Text;
         }
 
         /// <summary>
-        /// Pumps the message loop until the condition holds or five seconds have passed.
+        /// Pumps the message loop until the condition holds or the seconds have passed.
         /// </summary>
-        public bool Until(Func<bool> condition)
+        public bool Until(Func<bool> condition, double seconds = 5)
         {
-            var end = DateTime.Now.AddSeconds(5);
+            var end = DateTime.Now.AddSeconds(seconds);
             while (!condition() && DateTime.Now < end)
             {
                 Application.DoEvents();

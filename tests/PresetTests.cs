@@ -1,0 +1,58 @@
+using System.IO;
+using System.Media;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
+{
+    public class PresetTests
+    {
+        /// <summary>
+        /// The clip's file is there and the player has loaded it to play.
+        /// </summary>
+        private static void AssertPlays(Board board, string player, string file)
+        {
+            var sound = board.Field<SoundPlayer>(player);
+            Assert.Equal(file, sound.SoundLocation);
+            Assert.True(File.Exists(sound.SoundLocation), file);
+            Assert.True(board.Until(() => sound.IsLoadCompleted), file + " not played");
+        }
+
+        [Theory]
+        [InlineData("checkBox152", "news", "news.wav", "RUN")]
+        [InlineData("checkBox201", "babe", "showbabe.wav", "SHOWBABE")]
+        public void PadPlaysItsClipAndShowsItsCaption(string pad, string player, string file, string caption)
+        {
+            using (var board = new Board())
+            {
+                board.Toggle(pad);
+                Assert.Equal(caption, board.Text("label5"));
+                AssertPlays(board, player, file);
+            }
+        }
+
+        [Fact]
+        public void KeyPlaysItsClipAndShowsItsCaption()
+        {
+            using (var board = new Board())
+            {
+                board.Press(Keys.B);
+                Assert.Equal("BEAT LOOPING", board.Text("label5"));
+                AssertPlays(board, "BE", "BE.wav");
+            }
+        }
+
+        [Fact]
+        public void EmptyEffectSlotKeyLeavesTheProgramRunning()
+        {
+            using (var board = new Board())
+            {
+                board.Get<Label>("label15").Text = "";
+                board.Press(Keys.A);
+                board.Until(() => false, 1);
+                Assert.Equal("", board.Text("label5"));
+                Assert.False(board.Form.IsDisposed);
+            }
+        }
+    }
+}
