@@ -8,7 +8,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
     public class PresetTests
     {
         /// <summary>
-        /// The clip's file is there and the player has loaded it to play.
+        /// The clip's file is there and the player has loaded it to play; a loop is then stopped.
         /// </summary>
         private static void AssertPlays(Board board, string player, string file)
         {
@@ -16,6 +16,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             Assert.Equal(file, sound.SoundLocation);
             Assert.True(File.Exists(sound.SoundLocation), file);
             Assert.True(board.Until(() => sound.IsLoadCompleted), file + " not played");
+            sound.Stop();
         }
 
         [Theory]
