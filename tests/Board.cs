@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DJ_PRILEREN_SOUND_FX_SYSTEM;
@@ -71,6 +73,41 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             return condition();
         }
 
+        /// <summary>
+        /// The titles of the modal windows that Answer has answered, in order.
+        /// </summary>
+        public readonly List<string> Answered = new List<string>();
+
+        private Timer timer;
+
+        /// <summary>
+        /// Answers the modal windows that the next steps open, while they are open, in order: a
+        /// path is typed as the file name of a file dialog and confirmed, null closes the window
+        /// (cancels a dialog, dismisses a message box), and so does every window past the answers.
+        /// </summary>
+        public void Answer(params string[] answers)
+        {
+            var queue = new Queue<string>(answers);
+            timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Modal);
+                if (window == null)
+                    return;
+                Answered.Add(window.Text);
+                var answer = queue.Count > 0 ? queue.Dequeue() : null;
+                if (answer == null)
+                {
+                    window.Close();
+                    return;
+                }
+                var controls = window.Controls.Cast<Control>().ToList();
+                controls.Last(c => c.GetType() == typeof(ComboBox)).Text = answer;
+                controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+        }
+
         public static object CallStatic(string method, params object[] args)
         {
             var m = typeof(Form1).GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
@@ -80,6 +117,8 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
 
         public void Dispose()
         {
+            if (timer != null)
+                timer.Dispose();
             Form.Close();
             Form.Dispose();
         }
