@@ -38,7 +38,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             this.label1.Location = new System.Drawing.Point(0, 0);
             this.label1.Name = "label1";
             this.label1.Padding = new System.Windows.Forms.Padding(12);
-            this.label1.Size = new System.Drawing.Size(434, 411);
+            this.label1.Size = new System.Drawing.Size(434, 270);
             this.label1.TabIndex = 0;
             this.label1.Text = "Q W E R T Y U I O P  -  PLAY SFX PAD 1 TO 10\r\n" +
     "A S D F G H J K L Z  -  PLAY EFFECT 1 TO 10\r\n" +
@@ -62,7 +62,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.ClientSize = new System.Drawing.Size(434, 411);
+            this.ClientSize = new System.Drawing.Size(434, 270);
             this.Controls.Add(this.label1);
             this.ForeColor = System.Drawing.Color.White;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -2,6 +2,7 @@
 // hosts: Mono has no AxHost. It plays nothing; it keeps the URL and the state the form gives it
 // and shows them, state and file name, as its Text painted on itself.
 using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using WMPLib;
@@ -26,6 +27,7 @@ namespace AxWMPLib
 
         public AxWindowsMediaPlayer()
         {
+            BackColor = Color.Black;
             ShowState("Closed");
         }
 

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Media;
 using System.Reflection;
 using System.Windows.Forms;
-using DJ_PRILEREN_SOUND_FX_SYSTEM;
+using AxWMPLib;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -11,11 +13,19 @@ using Xunit;
 namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
 {
     /// <summary>
-    /// Form1 shown as Program shows it, with its controls found by their designer names.
+    /// Form1 shown as Program shows it, with its controls found by their designer names, and
+    /// reached as a user reaches it: clicks, keys, drops and answered dialogs.
     /// </summary>
     public sealed class Board : IDisposable
     {
         public readonly Form1 Form = new Form1();
+
+        /// <summary>
+        /// The titles of the modal windows that Answer has answered, in order.
+        /// </summary>
+        public readonly List<string> Answered = new List<string>();
+
+        private Timer timer;
 
         static Board()
         {
@@ -34,6 +44,33 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             return (T)Form.Controls.Find(name, true)[0];
         }
 
+        public string Text(string name)
+        {
+            return Get<Control>(name).Text;
+        }
+
+        public AxWindowsMediaPlayer Player(int number)
+        {
+            return Get<AxWindowsMediaPlayer>("axWindowsMediaPlayer" + number);
+        }
+
+        /// <summary>
+        /// Every player, decks 1 and 2 and clip players 3 to 12, playing the file.
+        /// </summary>
+        public void PlayAll(string file)
+        {
+            for (int n = 1; n <= 12; n++)
+            {
+                Player(n).URL = file;
+                Player(n).Ctlcontrols.play();
+            }
+        }
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+        }
+
         public void Toggle(string name)
         {
             var box = Get<CheckBox>(name);
@@ -45,18 +82,38 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
         /// </summary>
         public void Press(Keys key)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Form, new object[] { new KeyEventArgs(key) });
+            Raise(Form, "OnKeyDown", new KeyEventArgs(key));
         }
 
-        public T Field<T>(string name)
+        /// <summary>
+        /// Files dragged from a file manager and dropped on the control.
+        /// </summary>
+        public void Drop(string control, params string[] files)
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+            var data = new DataObject(DataFormats.FileDrop, files);
+            var drag = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+            Raise(Get<Control>(control), "OnDragEnter", drag);
+            Raise(Get<Control>(control), "OnDragDrop", drag);
         }
 
-        public string Text(string name)
+        private static void Raise(Control control, string method, EventArgs e)
         {
-            return Get<Control>(name).Text;
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// The form's SoundPlayer of that name plays the file: it is there and the player has
+        /// loaded it to play. A loop is then stopped.
+        /// </summary>
+        public void AssertPlays(string player, string file)
+        {
+            var sound = (SoundPlayer)typeof(Form1).GetField(player, BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(Form);
+            Assert.Equal(file, sound.SoundLocation);
+            Assert.True(File.Exists(sound.SoundLocation), file);
+            Assert.True(Until(() => sound.IsLoadCompleted), file + " not played");
+            sound.Stop();
         }
 
         /// <summary>
@@ -72,13 +129,6 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             }
             return condition();
         }
-
-        /// <summary>
-        /// The titles of the modal windows that Answer has answered, in order.
-        /// </summary>
-        public readonly List<string> Answered = new List<string>();
-
-        private Timer timer;
 
         /// <summary>
         /// Answers the modal windows that the next steps open, while they are open, in order: a
@@ -111,8 +161,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
         public static object CallStatic(string method, params object[] args)
         {
             var m = typeof(Form1).GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-            var result = m.Invoke(null, args);
-            return result;
+            return m.Invoke(null, args);
         }
 
         public void Dispose()

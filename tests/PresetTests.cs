@@ -1,5 +1,3 @@
-using System.IO;
-using System.Media;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,18 +5,6 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
 {
     public class PresetTests
     {
-        /// <summary>
-        /// The clip's file is there and the player has loaded it to play; a loop is then stopped.
-        /// </summary>
-        private static void AssertPlays(Board board, string player, string file)
-        {
-            var sound = board.Field<SoundPlayer>(player);
-            Assert.Equal(file, sound.SoundLocation);
-            Assert.True(File.Exists(sound.SoundLocation), file);
-            Assert.True(board.Until(() => sound.IsLoadCompleted), file + " not played");
-            sound.Stop();
-        }
-
         [Theory]
         [InlineData("checkBox152", "news", "news.wav", "RUN")]
         [InlineData("checkBox201", "babe", "showbabe.wav", "SHOWBABE")]
@@ -28,7 +14,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             {
                 board.Toggle(pad);
                 Assert.Equal(caption, board.Text("label5"));
-                AssertPlays(board, player, file);
+                board.AssertPlays(player, file);
             }
         }
 
@@ -39,7 +25,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             {
                 board.Press(Keys.B);
                 Assert.Equal("BEAT LOOPING", board.Text("label5"));
-                AssertPlays(board, "BE", "BE.wav");
+                board.AssertPlays("BE", "BE.wav");
             }
         }
 
