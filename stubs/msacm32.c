@@ -12,7 +12,6 @@
 #define ACMERR_NOTPOSSIBLE 512
 #define WAVE_FORMAT_PCM 1
 #define WAVE_FORMAT_MPEGLAYER3 0x55
-#define ACM_STREAMOPENF_QUERY 0x1
 #define ACM_STREAMSIZEF_DESTINATION 0x1
 #define ACM_STREAMCONVERTF_START 0x10
 #define ACMSTREAMHEADER_STATUSF_DONE 0x10000
@@ -52,8 +51,10 @@ typedef struct {
     uint16_t dstBlockAlign;
 } Stream;
 
-static void suggest_pcm(const WAVEFORMATEX *src, WAVEFORMATEX *dst, uint32_t size)
+int acmFormatSuggest(void *had, const WAVEFORMATEX *src, WAVEFORMATEX *dst, uint32_t size, uint32_t flags)
 {
+    if (src->wFormatTag != WAVE_FORMAT_MPEGLAYER3)
+        return ACMERR_NOTPOSSIBLE;
     dst->wFormatTag = WAVE_FORMAT_PCM;
     dst->nChannels = src->nChannels;
     dst->nSamplesPerSec = src->nSamplesPerSec;
@@ -62,17 +63,10 @@ static void suggest_pcm(const WAVEFORMATEX *src, WAVEFORMATEX *dst, uint32_t siz
     dst->nAvgBytesPerSec = dst->nSamplesPerSec * dst->nBlockAlign;
     if (size >= sizeof(WAVEFORMATEX))
         dst->cbSize = 0;
-}
-
-int acmFormatSuggest(void *had, const WAVEFORMATEX *src, WAVEFORMATEX *dst, uint32_t size, uint32_t flags)
-{
-    if (src->wFormatTag != WAVE_FORMAT_MPEGLAYER3)
-        return ACMERR_NOTPOSSIBLE;
-    suggest_pcm(src, dst, size);
     return MMSYSERR_NOERROR;
 }
 
-/* A new decoder reading what acmStreamConvert feeds it, giving the destination's format. */
+/* A new decoder reading what acmStreamConvert feeds it. */
 static int restart(Stream *s)
 {
     mpg123_close(s->mh);
@@ -84,12 +78,8 @@ static int restart(Stream *s)
 int acmStreamOpen(Stream **has, void *had, const WAVEFORMATEX *src, const WAVEFORMATEX *dst,
                   void *filter, uintptr_t callback, uintptr_t instance, uint32_t flags)
 {
-    if (src->wFormatTag != WAVE_FORMAT_MPEGLAYER3 || dst->wFormatTag != WAVE_FORMAT_PCM
-        || dst->wBitsPerSample != 16 || dst->nChannels != src->nChannels
-        || dst->nSamplesPerSec != src->nSamplesPerSec || src->nChannels < 1 || src->nChannels > 2)
+    if (src->wFormatTag != WAVE_FORMAT_MPEGLAYER3 || dst->wFormatTag != WAVE_FORMAT_PCM || dst->wBitsPerSample != 16)
         return ACMERR_NOTPOSSIBLE;
-    if (flags & ACM_STREAMOPENF_QUERY)
-        return MMSYSERR_NOERROR;
     Stream *s = calloc(1, sizeof(Stream));
     if (!s)
         return MMSYSERR_NOMEM;

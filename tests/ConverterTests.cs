@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Windows.Forms;
 using NAudio.Wave;
 using Xunit;
 
@@ -10,21 +9,16 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
     {
         private static readonly string Mp3 = Path.GetFullPath("data/tone.mp3");
 
-        private static string NewWavPath()
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".wav");
-        }
-
         [Fact]
         public void Mp3BecomesAPcmWavOfTheSameSound()
         {
-            var wav = NewWavPath();
+            var wav = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".wav");
             try
             {
                 using (var board = new Board())
                 {
                     board.Answer(Mp3, wav, null);
-                    board.Get<Button>("button12").PerformClick();
+                    board.Click("button12");
                     Assert.Equal(new[] { "Open", "Save As", "System Message" }, board.Answered);
                 }
                 using (var reader = new WaveFileReader(wav))
@@ -56,7 +50,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             using (var board = new Board())
             {
                 board.Answer((string)null);
-                board.Get<Button>("button12").PerformClick();
+                board.Click("button12");
                 // No save dialog followed, so there was nowhere to write.
                 Assert.Equal(new[] { "Open" }, board.Answered);
             }
