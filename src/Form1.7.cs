@@ -510,6 +510,8 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             // ProgressBar.Value throws ArgumentOutOfRangeException outside Minimum..Maximum, so
             // progressBar1 must cover 0 to 100.
             progressBar1.Value = (int)volume;
+            defaultplaybackDevice.Dispose();
+            deviceEnumerator.Dispose();
         }
 
         private void label3_Click(object sender, EventArgs e)

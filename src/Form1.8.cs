@@ -379,16 +379,15 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button13_DragEnter(object sender, DragEventArgs e)
         {
-            // The effect is granted without checking the data format. Any drag shows the drop
-            // cursor over this button, including drags that do not carry files.
-            e.Effect = DragDropEffects.All;
+            // The effect is granted only to a drag that carries a file list, so text or other data
+            // is never dropped here.
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button13_DragDrop(object sender, DragEventArgs e)
         {
             // GetData returns null when the drag carries no file list. The DragEnter handlers
-            // accept every drag with DragDropEffects.All, so a drop of text or other data reaches
-            // here and the foreach below throws on the null array.
+            // refuse such a drag, so a drop that reaches here holds the file array.
             string[] flist = (string[])e.Data.GetData(DataFormats.FileDrop, false);
 
 
@@ -401,7 +400,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button6_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button6_DragDrop(object sender, DragEventArgs e)
@@ -423,7 +422,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button16_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button16_DragDrop(object sender, DragEventArgs e)
@@ -437,7 +436,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button18_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button18_DragDrop(object sender, DragEventArgs e)
@@ -453,7 +452,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button20_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button20_DragDrop(object sender, DragEventArgs e)
@@ -467,7 +466,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button22_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button22_DragDrop(object sender, DragEventArgs e)
@@ -481,7 +480,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button24_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button24_DragDrop(object sender, DragEventArgs e)
@@ -495,7 +494,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button26_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button26_DragDrop(object sender, DragEventArgs e)
@@ -509,7 +508,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button28_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button28_DragDrop(object sender, DragEventArgs e)
@@ -523,7 +522,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button30_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button30_DragDrop(object sender, DragEventArgs e)
@@ -537,7 +536,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button32_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button32_DragDrop(object sender, DragEventArgs e)
@@ -568,7 +567,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
         private void button11_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void button11_DragDrop(object sender, DragEventArgs e)

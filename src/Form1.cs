@@ -52,7 +52,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         /// progress. SoundPlayer plays through the same call, so the two cut each other off.
         /// </summary>
         [DllImport("winmm.dll")]
-        public static extern long PlaySound(String IpszName, long hModule, long dwFlags);
+        public static extern bool PlaySound(String IpszName, IntPtr hModule, uint dwFlags);
 
         /// <summary>
         /// disposing is true when called from Dispose() and false from the finalizer, where managed

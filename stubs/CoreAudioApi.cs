@@ -7,19 +7,27 @@ using System.Globalization;
 
 namespace NAudio.CoreAudioApi
 {
-    public class MMDeviceEnumerator
+    public class MMDeviceEnumerator : IDisposable
     {
         public MMDevice GetDefaultAudioEndpoint(DataFlow dataFlow, Role role)
         {
             return new MMDevice();
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class MMDevice
+    public class MMDevice : IDisposable
     {
         public AudioMeterInformation AudioMeterInformation
         {
             get { return new AudioMeterInformation(); }
+        }
+
+        public void Dispose()
+        {
         }
     }
 

@@ -90,10 +90,18 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
         /// </summary>
         public void Drop(string control, params string[] files)
         {
-            var data = new DataObject(DataFormats.FileDrop, files);
+            Drop(control, new DataObject(DataFormats.FileDrop, files));
+        }
+
+        /// <summary>
+        /// Data dragged onto the control: it is dropped only where DragEnter grants an effect.
+        /// </summary>
+        public void Drop(string control, DataObject data)
+        {
             var drag = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
             Raise(Get<Control>(control), "OnDragEnter", drag);
-            Raise(Get<Control>(control), "OnDragDrop", drag);
+            if (drag.Effect != DragDropEffects.None)
+                Raise(Get<Control>(control), "OnDragDrop", drag);
         }
 
         private static void Raise(Control control, string method, EventArgs e)

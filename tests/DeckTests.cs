@@ -40,6 +40,11 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
         {
             using (var board = new Board())
             {
+                foreach (var load in new[] { "button6", "button11" })
+                    board.Drop(load, new DataObject("selected text"));
+                Assert.False(board.Get<Button>("button7").Enabled);
+                Assert.False(board.Get<Button>("button10").Enabled);
+
                 board.Drop("button11", Song);
                 Assert.Equal(Song, board.Text("label17"));
                 Assert.Equal("tone", board.Text("label8"));

@@ -64,6 +64,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
             using (var board = new Board())
             {
                 board.Drop("button16", Mp3, Clip);
+                board.Drop("button16", new DataObject("selected text"));
                 Assert.Equal(Clip, board.Text("label30"));
                 Assert.Equal("sas", board.Text("checkBox177"));
                 board.Press(Keys.W);
