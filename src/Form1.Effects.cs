@@ -26,16 +26,16 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
                 // SoundPlayer plays WAV data only, which is why this pad's browse dialog filters
                 // to *.wav. A missing or unreadable file makes Play throw, and nothing in this
                 // handler catches it.
-                ikayaso.SoundLocation = label26.Text;
+                effectL.SoundLocation = label26.Text;
                 // Play returns at once and the sound continues in the background. Pressing the pad
                 // again restarts the clip from the beginning instead of layering a second copy.
-                ikayaso.Play();
+                effectL.Play();
             }
             else
             {
                 label5.Text = Path.GetFileNameWithoutExtension(label26.Text);
-                ikayaso.SoundLocation = label26.Text;
-                ikayaso.Play();
+                effectL.SoundLocation = label26.Text;
+                effectL.Play();
             }
         }
 
@@ -63,14 +63,14 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
                 label5.Text = Path.GetFileNameWithoutExtension(label27.Text);
                 // This pad has its own SoundPlayer instance, separate from the one used by the pad
                 // above.
-                las.SoundLocation = label27.Text;
-                las.Play();
+                effectZ.SoundLocation = label27.Text;
+                effectZ.Play();
             }
             else
             {
                 label5.Text = Path.GetFileNameWithoutExtension(label27.Text);
-                las.SoundLocation = label27.Text;
-                las.Play();
+                effectZ.SoundLocation = label27.Text;
+                effectZ.Play();
             }
         }
 
@@ -146,7 +146,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             }
         }
 
-        private void s(object sender, EventArgs e)
+        private void axWindowsMediaPlayer12_Enter(object sender, EventArgs e)
         {
 
         }

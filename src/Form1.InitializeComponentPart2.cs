@@ -235,7 +235,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             this.axWindowsMediaPlayer12.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axWindowsMediaPlayer12.OcxState")));
             this.axWindowsMediaPlayer12.Size = new System.Drawing.Size(156, 37);
             this.axWindowsMediaPlayer12.TabIndex = 113;
-            this.axWindowsMediaPlayer12.Enter += new System.EventHandler(this.s);
+            this.axWindowsMediaPlayer12.Enter += new System.EventHandler(this.axWindowsMediaPlayer12_Enter);
             // 
             // axWindowsMediaPlayer11
             // 

@@ -263,76 +263,76 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
                 // SoundLocation is reassigned on every press, so a file picked since the last
                 // press is the one that plays. A path that is not a readable WAV file makes Play
                 // throw.
-                bagoni.SoundLocation = (label15.Text);
+                effectA.SoundLocation = (label15.Text);
                 // SoundPlayer.Play returns at once, and all SoundPlayer sounds share one output.
                 // Starting this one cuts off any effect or loop already playing.
-                bagoni.Play();
+                effectA.Play();
 
             }
 
             if (e.KeyCode.ToString() == "D")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label20.Text);
-                ika.SoundLocation = (label20.Text);
-                ika.Play();
+                effectD.SoundLocation = (label20.Text);
+                effectD.Play();
 
             }
 
             if (e.KeyCode.ToString() == "S")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label19.Text);
-                bagonis.SoundLocation = (label19.Text);
-                bagonis.Play();
+                effectS.SoundLocation = (label19.Text);
+                effectS.Play();
 
             }
 
             if (e.KeyCode.ToString() == "F")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label21.Text);
-                ikay.SoundLocation = (label21.Text);
-                ikay.Play();
+                effectF.SoundLocation = (label21.Text);
+                effectF.Play();
             }
 
             if (e.KeyCode.ToString() == "G")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label22.Text);
-                ikays.SoundLocation = (label22.Text);
-                ikays.Play();
+                effectG.SoundLocation = (label22.Text);
+                effectG.Play();
             }
 
             if (e.KeyCode.ToString() == "H")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label23.Text);
-                ikayo.SoundLocation = (label23.Text);
-                ikayo.Play();
+                effectH.SoundLocation = (label23.Text);
+                effectH.Play();
             }
 
             if (e.KeyCode.ToString() == "J")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label24.Text);
-                ikaya.SoundLocation = (label24.Text);
-                ikaya.Play();
+                effectJ.SoundLocation = (label24.Text);
+                effectJ.Play();
             }
 
             if (e.KeyCode.ToString() == "K")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label25.Text);
-                ikayas.SoundLocation = (label25.Text);
-                ikayas.Play();
+                effectK.SoundLocation = (label25.Text);
+                effectK.Play();
             }
 
             if (e.KeyCode.ToString() == "L")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label26.Text);
-                ikayaso.SoundLocation = (label26.Text);
-                ikayaso.Play();
+                effectL.SoundLocation = (label26.Text);
+                effectL.Play();
             }
 
             if (e.KeyCode.ToString() == "Z")
             {
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label27.Text);
-                las.SoundLocation = (label27.Text);
-                las.Play();
+                effectZ.SoundLocation = (label27.Text);
+                effectZ.Play();
             }
 
             #endregion
@@ -724,11 +724,11 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             // plain WAV. Both streams stay open until the message box below is dismissed and the
             // using block ends.
             using (var reader = new Mp3FileReader(MP3.FileName))
-            using (var strem = WaveFormatConversionStream.CreatePcmStream(reader))
+            using (var pcm = WaveFormatConversionStream.CreatePcmStream(reader))
             {
                 // Reads the stream to its end and closes the output file before returning, so the
                 // message appears only after the whole file is written.
-                WaveFileWriter.CreateWaveFile(WAV.FileName, strem);
+                WaveFileWriter.CreateWaveFile(WAV.FileName, pcm);
                 MessageBox.Show("Sucessfully Converted", "System Message");
             }
         }
@@ -859,15 +859,15 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
                
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label15.Text);
-                bagoni.SoundLocation = (label15.Text);
-                bagoni.Play();
+                effectA.SoundLocation = (label15.Text);
+                effectA.Play();
             }
             else
             {
               
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label15.Text);
-                bagoni.SoundLocation = (label15.Text);
-                bagoni.Play();
+                effectA.SoundLocation = (label15.Text);
+                effectA.Play();
                 
             }
         }
@@ -891,15 +891,15 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
       
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label19.Text);
-                bagonis.SoundLocation = (label19.Text);
-                bagonis.Play();
+                effectS.SoundLocation = (label19.Text);
+                effectS.Play();
             }
             else
             {
    
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label19.Text);
-                bagonis.SoundLocation = (label19.Text);
-                bagonis.Play();
+                effectS.SoundLocation = (label19.Text);
+                effectS.Play();
             }
         }
 
@@ -926,15 +926,15 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
               
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label20.Text);
-                ika.SoundLocation = (label20.Text);
-                ika.Play();
+                effectD.SoundLocation = (label20.Text);
+                effectD.Play();
             }
             else
             {
      
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label20.Text);
-                ika.SoundLocation = (label20.Text);
-                ika.Play();
+                effectD.SoundLocation = (label20.Text);
+                effectD.Play();
             }
         }
 
@@ -961,16 +961,16 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
 
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label21.Text);
-                ikay.SoundLocation = (label21.Text);
-                ikay.Play();
+                effectF.SoundLocation = (label21.Text);
+                effectF.Play();
 
             }
             else
             {
 
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label21.Text);
-                ikay.SoundLocation = (label21.Text);
-                ikay.Play();
+                effectF.SoundLocation = (label21.Text);
+                effectF.Play();
             }
         }
 
@@ -997,16 +997,16 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
                
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label22.Text);
-                ikays.SoundLocation = (label22.Text);
-                ikays.Play();
+                effectG.SoundLocation = (label22.Text);
+                effectG.Play();
 
             }
             else
             {
        
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label22.Text);
-                ikays.SoundLocation = (label22.Text);
-                ikays.Play();
+                effectG.SoundLocation = (label22.Text);
+                effectG.Play();
             }
         }
 
@@ -1033,15 +1033,15 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
          
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label23.Text);
-                ikayo.SoundLocation = (label23.Text);
-                ikayo.Play();
+                effectH.SoundLocation = (label23.Text);
+                effectH.Play();
             }
             else
             {
    
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label23.Text);
-                ikayo.SoundLocation = (label23.Text);
-                ikayo.Play();
+                effectH.SoundLocation = (label23.Text);
+                effectH.Play();
             }
         }
 
@@ -1069,16 +1069,16 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
                
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label24.Text);
-                ikaya.SoundLocation = (label24.Text);
-                ikaya.Play();
+                effectJ.SoundLocation = (label24.Text);
+                effectJ.Play();
 
             }
             else
             {
        
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label24.Text);
-                ikaya.SoundLocation = (label24.Text);
-                ikaya.Play();
+                effectJ.SoundLocation = (label24.Text);
+                effectJ.Play();
 
             }
         }
@@ -1106,15 +1106,15 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
 
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label25.Text);
-                ikayas.SoundLocation = (label25.Text);
-                ikayas.Play();
+                effectK.SoundLocation = (label25.Text);
+                effectK.Play();
             }
             else
             {
 
                 label5.Text = System.IO.Path.GetFileNameWithoutExtension(label25.Text);
-                ikayas.SoundLocation = (label25.Text);
-                ikayas.Play();
+                effectK.SoundLocation = (label25.Text);
+                effectK.Play();
 
             }
         }

@@ -969,12 +969,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox115.Checked == true)
             {
-                show.Play();
+                brokenGlass.Play();
                 label5.Text = "BROKEN GLASS";
             }
             else
             {
-                show.Play();
+                brokenGlass.Play();
                 label5.Text = "BROKEN GLASS";
             }
         }
@@ -983,12 +983,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox113.Checked == true)
             {
-                shows.Play();
+                laughEdit.Play();
                 label5.Text = "LAUGH EDIT";
             }
             else
             {
-                shows.Play();
+                laughEdit.Play();
                 label5.Text = "LAUGH EDIT";
             }
         }
@@ -997,12 +997,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox114.Checked == true)
             {
-                showss.Play();
+                monkeyLaugh.Play();
                 label5.Text = "MONKEY LAUGH";
             }
             else
             {
-                showss.Play();
+                monkeyLaugh.Play();
                 label5.Text = "MONKEY LAUGH";
             }
         }
@@ -1011,12 +1011,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox112.Checked == true)
             {
-                showe.Play();
+                weeey.Play();
                 label5.Text = "WEEEY";
             }
             else
             {
-                showe.Play();
+                weeey.Play();
                 label5.Text = "WEEEY";
             }
         }
@@ -1025,12 +1025,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox111.Checked == true)
             {
-                hey.Play();
+                laughNew.Play();
                 label5.Text = "LAUGH NEW";
             }
             else
             {
-                hey.Play();
+                laughNew.Play();
                 label5.Text = "LAUGH NEW";
             }
         }
@@ -1039,12 +1039,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox110.Checked == true)
             {
-                heya.Play();
+                monkeyNew.Play();
                 label5.Text = "MONKEY NEW";
             }
             else
             {
-                heya.Play();
+                monkeyNew.Play();
                 label5.Text = "MONKEY NEW";
             }
         }
@@ -1053,12 +1053,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox108.Checked == true)
             {
-                heyas.Play();
+                hanap.Play();
                 label5.Text = "HANAP";
             }
             else
             {
-                heyas.Play();
+                hanap.Play();
                 label5.Text = "HANAP";
             }
         }
@@ -1067,12 +1067,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox121.Checked == true)
             {
-                heyasa.Play();
+                horn1.Play();
                 label5.Text = "HORN 1";
             }
             else
             {
-                heyasa.Play();
+                horn1.Play();
                 label5.Text = "HORN 1";
             }
         }
@@ -1081,12 +1081,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox106.Checked == true)
             {
-                heyasas.Play();
+                hornEdit.Play();
                 label5.Text = "HORN EDIT";
             }
             else
             {
-                heyasas.Play();
+                hornEdit.Play();
                 label5.Text = "HORN EDIT";
             }
         }
@@ -1095,12 +1095,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox107.Checked == true)
             {
-                opp.Play();
+                smallLaugh.Play();
                 label5.Text = "SMALL LAUGH";
             }
             else
             {
-                opp.Play();
+                smallLaugh.Play();
                 label5.Text = "SMALL LAUGH";
             }
         }
@@ -1109,12 +1109,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox109.Checked == true)
             {
-                opps.Play();
+                smallMonkey.Play();
                 label5.Text = "SMALL MONKEY";
             }
             else
             {
-                opps.Play();
+                smallMonkey.Play();
                 label5.Text = "SMALL MONKEY";
             }
         }
@@ -1123,12 +1123,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox97.Checked == true)
             {
-                oppsa.Play();
+                sample.Play();
                 label5.Text = "SAMPLE";
             }
             else
             {
-                oppsa.Play();
+                sample.Play();
                 label5.Text = "SAMPLE";
             }
         }
@@ -1137,12 +1137,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox116.Checked == true)
             {
-                mmm.Play();
+                weeyEdit.Play();
                 label5.Text = "WEEY EDIT";
             }
             else
             {
-                mmm.Play();
+                weeyEdit.Play();
                 label5.Text = "WEEY EDIT";
             }
         }
@@ -1151,12 +1151,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox117.Checked == true)
             {
-                mmmm.Play();
+                toink.Play();
                 label5.Text = "TOINK";
             }
             else
             {
-                mmmm.Play();
+                toink.Play();
                 label5.Text = "TOINK";
             }
         }
@@ -1165,12 +1165,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox118.Checked == true)
             {
-                mmmms.Play();
+                toonk.Play();
                 label5.Text = "TOONK";
             }
             else
             {
-                mmmms.Play();
+                toonk.Play();
                 label5.Text = "TOONK";
             }
         }
@@ -1179,12 +1179,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox119.Checked == true)
             {
-                mmmmsa.Play();
+                yahooFast.Play();
                 label5.Text = "YAHOO FAST";
             }
             else
             {
-                mmmmsa.Play();
+                yahooFast.Play();
                 label5.Text = "YAHOO FAST";
             }
         }
@@ -1193,12 +1193,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox120.Checked == true)
             {
-                mmmmsaa.Play();
+                yehaNew.Play();
                 label5.Text = "YEHA NEW";
             }
             else
             {
-                mmmmsaa.Play();
+                yehaNew.Play();
                 label5.Text = "YEHA NEW";
             }
         }
@@ -1207,12 +1207,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox132.Checked == true)
             {
-                mmmmsaaa.Play();
+                electro.Play();
                 label5.Text = "ELECTRO";
             }
             else
             {
-                mmmmsaaa.Play();
+                electro.Play();
                 label5.Text = "ELECTRO";
             }
         }
@@ -1221,12 +1221,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox131.Checked == true)
             {
-                mmmmsaaaa.Play();
+                playForMe.Play();
                 label5.Text = "PLAY FOR ME";
             }
             else
             {
-                mmmmsaaaa.Play();
+                playForMe.Play();
                 label5.Text = "PLAY FOR ME";
             }
         }
@@ -1235,12 +1235,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox130.Checked == true)
             {
-                mmmmsaaaaa.Play();
+                fogoHd.Play();
                 label5.Text = "FOGO HD";
             }
             else
             {
-                mmmmsaaaaa.Play();
+                fogoHd.Play();
                 label5.Text = "FOGO HD";
             }
         }
@@ -1249,12 +1249,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox129.Checked == true)
             {
-                mmmmsaaaaaa.Play();
+                weSing.Play();
                 label5.Text = "WE SING";
             }
             else
             {
-                mmmmsaaaaaa.Play();
+                weSing.Play();
                 label5.Text = "WE SING";
             }
         }
@@ -1263,12 +1263,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox128.Checked == true)
             {
-                mmmmsaaaaaaa.Play();
+                outbreak.Play();
                 label5.Text = "OUTBREAK";
             }
             else
             {
-                mmmmsaaaaaaa.Play();
+                outbreak.Play();
                 label5.Text = "OUTBREAK";
             }
         }
@@ -1277,12 +1277,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox127.Checked == true)
             {
-                mmmmsaaaaaaaa.Play();
+                remixOtr.Play();
                 label5.Text = "REMIX OTR";
             }
             else
             {
-                mmmmsaaaaaaaa.Play();
+                remixOtr.Play();
                 label5.Text = "REMIX OTR";
             }
         }
@@ -1291,12 +1291,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox126.Checked == true)
             {
-                mmmmsaaaaaaaaa.Play();
+                sweetButPsycho.Play();
                 label5.Text = "SWEET BUT PSYCHO";
             }
             else
             {
-                mmmmsaaaaaaaaa.Play();
+                sweetButPsycho.Play();
                 label5.Text = "SWEET BUT PSYCHO";
             }
         }
@@ -1305,12 +1305,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox125.Checked == true)
             {
-                mmmmsaaaaaaaaaa.Play();
+                finesse.Play();
                 label5.Text = "FINESSE";
             }
             else
             {
-                mmmmsaaaaaaaaaa.Play();
+                finesse.Play();
                 label5.Text = "FINESSE";
             }
         }
@@ -1319,12 +1319,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox122.Checked == true)
             {
-                mmmmsaaaaaaaaaaa.Play();
+                narco.Play();
                 label5.Text = "NARCO";
             }
             else
             {
-                mmmmsaaaaaaaaaaa.Play();
+                narco.Play();
                 label5.Text = "NARCO";
             }
         }
@@ -1333,12 +1333,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox124.Checked == true)
             {
-                mmmmsaaaaaaaaaaaa.Play();
+                vacation.Play();
                 label5.Text = "VACATION";
             }
             else
             {
-                mmmmsaaaaaaaaaaaa.Play();
+                vacation.Play();
                 label5.Text = "VACATION";
             }
         }
@@ -1347,12 +1347,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox123.Checked == true)
             {
-                mmmmsaaaaaaaaaaaaa.Play();
+                vodo.Play();
                 label5.Text = "VODO";
             }
             else
             {
-                mmmmsaaaaaaaaaaaaa.Play();
+                vodo.Play();
                 label5.Text = "VODO";
             }
         }
@@ -1361,12 +1361,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox133.Checked == true)
             {
-                mmmmsaaaaaaaaaaaaaa.Play();
+                youBounce.Play();
                 label5.Text = "YOU BOUNCE";
             }
             else
             {
-                mmmmsaaaaaaaaaaaaaa.Play();
+                youBounce.Play();
                 label5.Text = "YOU BOUNCE";
             }
         }
@@ -1375,12 +1375,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox134.Checked == true)
             {
-                mmmmsaaaaaaaaaaaaaaa.Play();
+                bass.Play();
                 label5.Text = "BASS";
             }
             else
             {
-                mmmmsaaaaaaaaaaaaaaa.Play();
+                bass.Play();
                 label5.Text = "BASS";
             }
         }
@@ -1391,12 +1391,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
                 // A single-shot clip like the others. Every toggle plays it and replaces the
                 // status title.
-                last.Play();
+                yehey.Play();
                 label5.Text = "YEHEY";
             }
             else
             {
-                last.Play();
+                yehey.Play();
                 label5.Text = "YEHEY";
             }
         }
@@ -1419,12 +1419,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox144.Checked == true)
             {
-                Towns.Play();
+                toast.Play();
                 label5.Text = "TOAST";
             }
             else
             {
-                Towns.Play();
+                toast.Play();
                 label5.Text = "TOAST";
             }
         }
@@ -1433,12 +1433,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox137.Checked == true)
             {
-                Townss.Play();
+                singleLadies.Play();
                 label5.Text = "SINGLE LADIES";
             }
             else
             {
-                Townss.Play();
+                singleLadies.Play();
                 label5.Text = "SINGLE LADIES";
             }
         }
@@ -1465,12 +1465,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox143.Checked == true)
             {
-                bab.Play();
+                cake.Play();
                 label5.Text = "CAKE";
             }
             else
             {
-                bab.Play();
+                cake.Play();
                 label5.Text = "CAKE";
             }
         }
@@ -1481,12 +1481,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             {
                 // The last looping box on the board. Both directions call PlayLooping, and
                 // "(LOOPING)" in the title matches the other repeating boxes.
-                baba.PlayLooping();
+                somewhere.PlayLooping();
                 label5.Text = "SOME WHERE (LOOPING)";
             }
             else
             {
-                baba.PlayLooping();
+                somewhere.PlayLooping();
                 label5.Text = "SOME WHERE (LOOPING)";
             }
         }
@@ -1495,12 +1495,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox139.Checked == true)
             {
-                babas.Play();
+                blowYourMind.Play();
                 label5.Text = "BLOW YOUR MIND";
             }
             else
             {
-                babas.Play();
+                blowYourMind.Play();
                 label5.Text = "BLOW YOUR MIND";
             }
         }
@@ -1509,12 +1509,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox142.Checked == true)
             {
-                babo.Play();
+                kissMe.Play();
                 label5.Text = "KISS ME";
             }
             else
             {
-                babo.Play();
+                kissMe.Play();
                 label5.Text = "KISS ME";
             }
         }
@@ -1523,12 +1523,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox140.Checked == true)
             {
-                babp.Play();
+                wearingGarter1.Play();
                 label5.Text = "WEARING GARTER 1";
             }
             else
             {
-                babp.Play();
+                wearingGarter1.Play();
                 label5.Text = "WEARING GARTER 1";
             }
         }
@@ -1537,12 +1537,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox138.Checked == true)
             {
-                babpo.Play();
+                wearingGarter2.Play();
                 label5.Text = "WEARING GARTER 2";
             }
             else
             {
-                babpo.Play();
+                wearingGarter2.Play();
                 label5.Text = "WEARING GARTER 2";
             }
         }
@@ -1551,12 +1551,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox146.Checked == true)
             {
-                pc.Play();
+                botnek.Play();
                 label5.Text = "BOTNEK";
             }
             else
             {
-                pc.Play();
+                botnek.Play();
                 label5.Text = "BOTNEK";
             }
         }
@@ -1565,12 +1565,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox147.Checked == true)
             {
-                pcs.Play();
+                ohNo.Play();
                 label5.Text = "OH NO";
             }
             else
             {
-                pcs.Play();
+                ohNo.Play();
                 label5.Text = "OH NO";
             }
         }
@@ -1579,12 +1579,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox148.Checked == true)
             {
-                pcp.Play();
+                losing.Play();
                 label5.Text = "LOSING";
             }
             else
             {
-                pcp.Play();
+                losing.Play();
                 label5.Text = "LOSING";
             }
         }

@@ -475,7 +475,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         private SoundPlayer PO;
         private SoundPlayer BE;
         /// <summary>
-        /// hav and HAV, bo and BO, and LAST and last are separate fields that differ only in case.
+        /// hav and HAV, and bo and BO are separate fields that differ only in case.
         /// C# is case-sensitive, so renaming one to match the other's casing collides. Mixing them
         /// up still compiles and plays the wrong sound.
         /// </summary>
@@ -541,55 +541,51 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         private SoundPlayer SO;
         private SoundPlayer REN;
         private SoundPlayer BU;
-        private SoundPlayer show;
-        private SoundPlayer shows;
-        private SoundPlayer showss;
-        private SoundPlayer showe;
-        private SoundPlayer hey;
-        private SoundPlayer heya;
-        private SoundPlayer heyas;
-        private SoundPlayer heyasa;
-        private SoundPlayer heyasas;
-        private SoundPlayer opp;
-        private SoundPlayer opps;
-        private SoundPlayer oppsa;
-        /// <summary>
-        /// These names differ only in the number of trailing letters. Every variant exists, so a
-        /// miscounted name still compiles and plays the wrong sound.
-        /// </summary>
-        private SoundPlayer mmm;
-        private SoundPlayer mmmm;
-        private SoundPlayer mmmms;
-        private SoundPlayer mmmmsa;
-        private SoundPlayer mmmmsaa;
-        private SoundPlayer mmmmsaaa;
-        private SoundPlayer mmmmsaaaa;
-        private SoundPlayer mmmmsaaaaa;
-        private SoundPlayer mmmmsaaaaaa;
-        private SoundPlayer mmmmsaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaaaaaaa;
-        private SoundPlayer mmmmsaaaaaaaaaaaaaaa;
-        private SoundPlayer last;
+        private SoundPlayer brokenGlass;
+        private SoundPlayer laughEdit;
+        private SoundPlayer monkeyLaugh;
+        private SoundPlayer weeey;
+        private SoundPlayer laughNew;
+        private SoundPlayer monkeyNew;
+        private SoundPlayer hanap;
+        private SoundPlayer horn1;
+        private SoundPlayer hornEdit;
+        private SoundPlayer smallLaugh;
+        private SoundPlayer smallMonkey;
+        private SoundPlayer sample;
+        private SoundPlayer weeyEdit;
+        private SoundPlayer toink;
+        private SoundPlayer toonk;
+        private SoundPlayer yahooFast;
+        private SoundPlayer yehaNew;
+        private SoundPlayer electro;
+        private SoundPlayer playForMe;
+        private SoundPlayer fogoHd;
+        private SoundPlayer weSing;
+        private SoundPlayer outbreak;
+        private SoundPlayer remixOtr;
+        private SoundPlayer sweetButPsycho;
+        private SoundPlayer finesse;
+        private SoundPlayer narco;
+        private SoundPlayer vacation;
+        private SoundPlayer vodo;
+        private SoundPlayer youBounce;
+        private SoundPlayer bass;
+        private SoundPlayer yehey;
         private SoundPlayer mil;
         private SoundPlayer Town;
-        private SoundPlayer Towns;
-        private SoundPlayer Townss;
+        private SoundPlayer toast;
+        private SoundPlayer singleLadies;
         private SoundPlayer ssa;
-        private SoundPlayer bab;
-        private SoundPlayer baba;
-        private SoundPlayer babas;
-        private SoundPlayer babo;
-        private SoundPlayer babp;
-        private SoundPlayer babpo;
-        private SoundPlayer pc;
-        private SoundPlayer pcs;
-        private SoundPlayer pcp;
+        private SoundPlayer cake;
+        private SoundPlayer somewhere;
+        private SoundPlayer blowYourMind;
+        private SoundPlayer kissMe;
+        private SoundPlayer wearingGarter1;
+        private SoundPlayer wearingGarter2;
+        private SoundPlayer botnek;
+        private SoundPlayer ohNo;
+        private SoundPlayer losing;
         private SoundPlayer BUS;
         private SoundPlayer drop;
         private SoundPlayer drops;

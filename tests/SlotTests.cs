@@ -25,13 +25,13 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM.Tests
                 Assert.Equal("sas", board.Text("checkBox167"));
                 board.Toggle("checkBox167");
                 Assert.Equal("sas", board.Text("label5"));
-                board.AssertPlays("bagonis", Clip);
+                board.AssertPlays("effectS", Clip);
 
                 // A file picked since the last press is the one the key plays.
                 board.Click("button15");
                 board.Press(Keys.S);
                 Assert.Equal("cat", board.Text("label5"));
-                board.AssertPlays("bagonis", Other);
+                board.AssertPlays("effectS", Other);
             }
         }
 
