@@ -555,8 +555,6 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
 
             waveOutGetVolume(IntPtr.Zero, out CurrVol);
 
-            ushort CalcVol = (ushort)(CurrVol & 0x0000ffff);
-
             // 65535 / 100 is integer division and gives 655, so a track value of 100 gives 65500
             // and 50 gives 32750.
             int NewVolume = ((ushort.MaxValue / 100) * trackBar1.Value);

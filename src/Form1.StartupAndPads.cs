@@ -277,10 +277,6 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             // into the high 16 bits.
             waveOutGetVolume(IntPtr.Zero, out CurrVol);
 
-            // Calculate a 16-bit value to be used for the setting
-
-            ushort CalcVol = (ushort)(CurrVol & 0x0000ffff);
-
             // ushort.MaxValue / 100 is integer division, 65535 / 100 = 655, so the slider acts as
             // a percentage. A value of 50 gives 32750 and 100 gives 65500, just short of full
             // scale. The same level is then copied into both halves so left and right stay equal.
