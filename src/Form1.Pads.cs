@@ -197,13 +197,13 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox55.Checked == true)
             {
-                PPP.Play();
+                dip.Play();
                 label5.Text = "DIP";
 
             }
             else
             {
-                PPP.Play();
+                dip.Play();
                 label5.Text = "DIP";
             }
         }
@@ -478,13 +478,13 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox74.Checked == true)
             {
-                HANDS.Play();
+                epic.Play();
                 label5.Text = "EPIC";
 
             }
             else
             {
-                HANDS.Play();
+                epic.Play();
                 label5.Text = "EPIC";
             }
         }
@@ -661,12 +661,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox86.Checked == true)
             {
-                RRS.Play();
+                wow.Play();
                 label5.Text = "WOW";
             }
             else
             {
-                RRS.Play();
+                wow.Play();
                 label5.Text = "WOW";
             }
         }
@@ -675,12 +675,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox87.Checked == true)
             {
-                XXX.Play();
+                yeahBaby.Play();
                 label5.Text = "YEAH BABY";
             }
             else
             {
-                XXX.Play();
+                yeahBaby.Play();
                 label5.Text = "YEAH BABY";
             }
         }
@@ -703,12 +703,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox89.Checked == true)
             {
-                Z.Play();
+                toinkShow.Play();
                 label5.Text = "TOINK SHOW";
             }
             else
             {
-                Z.Play();
+                toinkShow.Play();
                 label5.Text = "TOINK SHOW";
             }
         }
@@ -717,12 +717,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox90.Checked == true)
             {
-                ZO.Play();
+                forever.Play();
                 label5.Text = "FOREVER";
             }
             else
             {
-                ZO.Play();
+                forever.Play();
                 label5.Text = "FOREVER";
             }
         }
@@ -731,12 +731,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         {
             if (checkBox92.Checked == true)
             {
-                ZOS.Play();
+                laughTrip.Play();
                 label5.Text = "LAUGH TRIP";
             }
             else
             {
-                ZOS.Play();
+                laughTrip.Play();
                 label5.Text = "LAUGH TRIP";
             }
         }

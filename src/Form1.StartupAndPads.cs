@@ -200,7 +200,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             DUDU = new SoundPlayer(@"DUDU.wav");
             UNO = new SoundPlayer(@"UNO.wav");
             SUCKS = new SoundPlayer(@"SUCKS.wav");
-            PPP = new SoundPlayer(@"RAIN.wav");
+            dip = new SoundPlayer(@"RAIN.wav");
             go = new SoundPlayer(@"go.wav");
             WEN = new SoundPlayer(@"wen.wav");
             TAK = new SoundPlayer(@"tak.wav");
@@ -215,7 +215,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             ALL = new SoundPlayer(@"ALL.wav");
             BIRD = new SoundPlayer(@"BIRD.wav");
             UP = new SoundPlayer(@"UP.wav");
-            HANDS= new SoundPlayer(@"ep.wav");
+            epic= new SoundPlayer(@"ep.wav");
             FAMILY= new SoundPlayer(@"FAMILY.wav");
             MI = new SoundPlayer(@"MI.wav");
             MERRY= new SoundPlayer(@"MERRY.wav");
@@ -225,12 +225,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
             bx = new SoundPlayer(@"bx.wav");
             T = new SoundPlayer(@"t.wav");
             HH = new SoundPlayer(@"HAHAHA.wav");
-            RRS = new SoundPlayer(@"CA.wav");
-            XXX = new SoundPlayer(@"y.wav");
+            wow = new SoundPlayer(@"CA.wav");
+            yeahBaby = new SoundPlayer(@"y.wav");
             SSS = new SoundPlayer(@"S.wav");
-            Z = new SoundPlayer(@"CV.wav");
-            ZO = new SoundPlayer(@"LL.wav");
-            ZOS = new SoundPlayer(@"SA.wav");
+            toinkShow = new SoundPlayer(@"CV.wav");
+            forever = new SoundPlayer(@"LL.wav");
+            laughTrip = new SoundPlayer(@"SA.wav");
             HI = new SoundPlayer(@"FA.wav");
             lin = new SoundPlayer("lintik.wav");
             my = new SoundPlayer(@"mighty.wav");

@@ -492,7 +492,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         private SoundPlayer DUDU;
         private SoundPlayer UNO;
         private SoundPlayer SUCKS;
-        private SoundPlayer PPP;
+        private SoundPlayer dip;
         private SoundPlayer go;
         private SoundPlayer WEN;
         private SoundPlayer SIN;
@@ -508,7 +508,7 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         private SoundPlayer SANTA;
         private SoundPlayer ALL;
         private SoundPlayer BIRD;
-        private SoundPlayer HANDS;
+        private SoundPlayer epic;
         private SoundPlayer FAMILY;
         private SoundPlayer MI;
         private SoundPlayer UP;
@@ -522,12 +522,12 @@ namespace DJ_PRILEREN_SOUND_FX_SYSTEM
         private SoundPlayer BR;
         private SoundPlayer TUB;
         private SoundPlayer RRR;
-        private SoundPlayer RRS;
-        private SoundPlayer XXX;
+        private SoundPlayer wow;
+        private SoundPlayer yeahBaby;
         private SoundPlayer SSS;
-        private SoundPlayer Z;
-        private SoundPlayer ZO;
-        private SoundPlayer ZOS;
+        private SoundPlayer toinkShow;
+        private SoundPlayer forever;
+        private SoundPlayer laughTrip;
         private SoundPlayer HI;
         private SoundPlayer COL;
         private SoundPlayer lin;
